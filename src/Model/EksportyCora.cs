@@ -1,0 +1,6 @@
+namespace dorbenor.google.interf.Model
+{
+    public class EksportyCora : InterfaceGoogleModule.EksportCoraTable
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace dorbenor.google.interf.Model
+{
+    public class InfoTypes2001 : InterfaceGoogleModule.InfoType2001Table
+    {
+    }
+}

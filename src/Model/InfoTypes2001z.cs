@@ -1,0 +1,6 @@
+namespace dorbenor.google.interf.Model
+{
+    public class InfoTypes2001z : InterfaceGoogleModule.InfoType2001zTable
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace dorbenor.google.interf.Model
+{
+    public class InterfaceConfig : InterfaceGoogleModule.InterfaceConfigRow
+    {
+        public InterfaceConfig()
+        {
+                
+        }
+    }
+}

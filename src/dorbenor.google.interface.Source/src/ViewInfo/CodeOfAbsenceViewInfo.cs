@@ -1,0 +1,44 @@
+using Soneta.Business;
+using Soneta.Kalend;
+
+namespace dorbenor.google.interf.ViewInfo
+{
+    public class CodeOfAbsenceViewInfo : Soneta.Business.ViewInfo
+    {
+        
+
+        public CodeOfAbsenceViewInfo()
+        {
+            this.ResourceName = "CodeOfAbsence";
+            this.InitContext += CodeOfAbsenceViewInfo_InitContext;
+            this.CreateView += CodeOfAbsenceViewInfo_CreateView;
+        }
+
+        private void CodeOfAbsenceViewInfo_InitContext(object sender, ContextEventArgs args)
+        {
+            
+        }
+
+        private void CodeOfAbsenceViewInfo_CreateView(object sender, CreateViewEventArgs args)
+        {
+            CodeOfAbsenceViewInfo.CodeOfAbsenceParams param;
+            if (!args.Context.Get<CodeOfAbsenceViewInfo.CodeOfAbsenceParams>(out param))
+                return;
+
+            args.View = this.ViewCreate(param);
+        }
+
+        protected View ViewCreate(CodeOfAbsenceParams pars)
+        {
+            var pInstance = InterfaceGoogleModule.GetInstance(pars.Session);
+            return pInstance.CodesOfAbsence.CreateView();
+        }
+
+        public class CodeOfAbsenceParams : ContextBase
+        {
+            public CodeOfAbsenceParams(Context context) : base(context)
+            {
+            }
+        }
+    }
+}
