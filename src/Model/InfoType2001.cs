@@ -21,7 +21,7 @@ namespace dorbenor.google.interf.Model
             CodeOfAbsence = codeOfAbsence.Code;
             ValidFrom = this.Nieobecność.Okres.From;
             ValidTo = this.Nieobecność.Okres.To;
-            AbsenceHours = codeOfAbsence.AbsenceHours? this.Nieobecność.Czas.TotalHours:0;
+            AbsenceHours = codeOfAbsence.AbsenceHours? System.Math.Round(this.Nieobecność.Czas.TotalHours, 2):0;
             ReferenceNumber = !string.IsNullOrEmpty(codeOfAbsence.ReferenceNumber) ? codeOfAbsence.ReferenceNumber : this.Nieobecność.Zwolnienie.LeczenieSzpitalne? this.Nieobecność.Zwolnienie?.KodChoroby + "S" : this.Nieobecność.Zwolnienie?.KodChoroby;
         }
         public ZbiegPracyIRodzicielstwa Zbieg
@@ -34,7 +34,7 @@ namespace dorbenor.google.interf.Model
         }
         public static string GetReferenceNumber(InterfaceGoogleModule googleModule, Nieobecnosc nieobecnosc)
         {
-            CodeOfAbsence abs = CodeOfAbsence.GetAbsence(googleModule,nieobecnosc);
+            CodeOfAbsence abs = Model.CodeOfAbsence.GetAbsence(googleModule,nieobecnosc);
             if (string.IsNullOrEmpty(abs.ReferenceNumber))
             {
                 if (!nieobecnosc.Zwolnienie.LeczenieSzpitalne)
@@ -63,9 +63,9 @@ namespace dorbenor.google.interf.Model
                     {
                         if (nieobecnosc.Pracownik.Kod.PadLeft(8,'0') == InfoNieobecnosc.GoogleID)
                         {
-                            if (InfoNieobecnosc.AbsenceHours == CodeOfAbsence.GetAbsenceHours(googleModule, nieobecnosc))
+                            if (InfoNieobecnosc.AbsenceHours == Model.CodeOfAbsence.GetAbsenceHours(googleModule, nieobecnosc))
                             {
-                                if (CodeOfAbsence.GetCode(googleModule, nieobecnosc) == InfoNieobecnosc.CodeOfAbsence)
+                                if (Model.CodeOfAbsence.GetCode(googleModule, nieobecnosc) == InfoNieobecnosc.CodeOfAbsence)
                                 {
                                     if (InfoNieobecnosc.ReferenceNumber == InfoType2001.GetReferenceNumber(googleModule, nieobecnosc))
                                     {

@@ -77,9 +77,9 @@ namespace dorbenor.google.interf.Model
                     {
                         if (zbieg.Pracownik.Kod.PadLeft(8, '0') == InfoZbieg.GoogleID)
                         {
-                            if (InfoZbieg.AbsenceHours == CodeOfAbsence.GetAbsenceHours(googleModule, zbieg))
+                            if (InfoZbieg.AbsenceHours == Model.CodeOfAbsence.GetAbsenceHours(googleModule, zbieg))
                             {
-                                if (CodeOfAbsence.GetCode(googleModule, zbieg) == InfoZbieg.CodeOfAbsence)
+                                if (Model.CodeOfAbsence.GetCode(googleModule, zbieg) == InfoZbieg.CodeOfAbsence)
                                 {
                                     if (InfoZbieg.ReferenceNumber == InfoType2001z.GetReferenceNumber(googleModule, zbieg))
                                     {

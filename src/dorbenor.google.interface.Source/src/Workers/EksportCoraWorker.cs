@@ -11,6 +11,7 @@ using Soneta.Kalend;
 using dorbenor.google.interf.Model;
 using System.Diagnostics;
 using Soneta.Ksiega;
+[assembly: Worker(typeof(dorbenor.google.interf.Workers.EksportCoraWorker), typeof(EksportyCora))]
 
 namespace dorbenor.google.interf.Workers;
 

@@ -1,0 +1,7 @@
+namespace dorbenor.google.interf
+{
+    public static class Charset
+    {
+        public const char DoubleQuote = '"';
+    }
+}
