@@ -59,7 +59,7 @@ public static class SendFileToServer
         using (var sftp = new SftpClient(ConnNfo))
         {
             sftp.Connect();
-            IEnumerable<SftpFile> files = sftp.ListDirectory(@"\");
+            IEnumerable<SftpFile> files = sftp.ListDirectory("/");
 
             var s = files.Take(10).Aggregate(string.Empty, (s, file) => s + file.FullName + Environment.NewLine);
             return "Current server working directory items: " + s;

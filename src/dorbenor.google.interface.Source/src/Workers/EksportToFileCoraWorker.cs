@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+[assembly: Worker(typeof(dorbenor.google.interf.Workers.EksportToFileCoraWorker), typeof(EksportCora))]
 
 namespace dorbenor.google.interf.Workers
 {
