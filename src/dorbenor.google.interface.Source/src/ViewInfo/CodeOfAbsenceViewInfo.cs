@@ -1,5 +1,6 @@
 using Soneta.Business;
 using Soneta.Kalend;
+[assembly: FolderView("Google/Codes of absence", ViewType = typeof(dorbenor.google.interf.ViewInfo.CodeOfAbsenceViewInfo))]
 
 namespace dorbenor.google.interf.ViewInfo
 {
@@ -16,7 +17,7 @@ namespace dorbenor.google.interf.ViewInfo
 
         private void CodeOfAbsenceViewInfo_InitContext(object sender, ContextEventArgs args)
         {
-            
+            args.Context.Set(new CodeOfAbsenceParams(args.Context));
         }
 
         private void CodeOfAbsenceViewInfo_CreateView(object sender, CreateViewEventArgs args)

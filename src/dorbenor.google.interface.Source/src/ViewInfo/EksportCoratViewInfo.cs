@@ -1,5 +1,6 @@
 using Soneta.Business;
 using Soneta.Kalend;
+[assembly: FolderView("Google/Eksporty Cora", ViewType = typeof(dorbenor.google.interf.ViewInfo.EksportCoratViewInfo))]
 
 namespace dorbenor.google.interf.ViewInfo
 {
@@ -16,7 +17,7 @@ namespace dorbenor.google.interf.ViewInfo
 
         private void EksportCoratViewInfo_InitContext(object sender, ContextEventArgs args)
         {
-            
+            args.Context.Set(new EksportCoraParams(args.Context));
         }
 
         private void EksportCoratViewInfo_CreateView(object sender, CreateViewEventArgs args)
