@@ -79,7 +79,7 @@ namespace dorbenor.google.interf.Tests
         }
 
         [Fact]
-        public void TestFTP_lists_the_servers_root_and_fails_to_log_in_with_a_wrong_password_and_key()
+        public void TestFTP_lists_the_servers_root_and_fails_with_a_host_key_not_in_known_hosts_or_a_wrong_password_and_key()
         {
             var hr = new Hr();
             var config = Configure(hr.Session, Path.GetTempPath());
@@ -90,6 +90,9 @@ namespace dorbenor.google.interf.Tests
             Assert.StartsWith("Current server working directory items: /", listing);
             var names = listing.Substring("Current server working directory items: ".Length).Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
             Assert.All(names.Where(n => n != "/." && n != "/.."), n => Assert.True(Directory.Exists(n) || File.Exists(n), n));
+            config.HostFTP = "127.0.0.1"; // the same server, but tests/sftp.sh put its keys in known_hosts for localhost only
+            Assert.Throws<SshConnectionException>(() => extender.TestFTP());
+            config.HostFTP = "localhost";
             config.HasloUsername = "wrong";
             config.KluczPPK = Keys + "id_other";
             Assert.Throws<SshAuthenticationException>(() => extender.TestFTP());

@@ -5,6 +5,7 @@
 #   id_cora   PEM RSA private key, passphrase cora-key, accepted by the server (authorized_keys)
 #   id_other  PEM RSA private key, passphrase cora-key, not accepted
 #   cora-public.asc  GPG public key (RSA, encryption subkey); its secret key is in the GnuPG home gnupg/
+# and puts the server's host keys for localhost, hashed, in ~/.ssh/known_hosts, where the add-on checks them.
 set -euo pipefail
 dir=/tmp/cora-sftp
 if ! command -v sshd >/dev/null || ! command -v gpg >/dev/null; then
@@ -31,3 +32,6 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/22) 2>/dev/null; then
   mkdir -p /run/sshd
   /usr/sbin/sshd -o ListenAddress=127.0.0.1 -o PasswordAuthentication=yes
 fi
+install -d -m 700 ~/.ssh
+ssh-keygen -R localhost >/dev/null 2>&1 || true
+ssh-keyscan -H localhost 2>/dev/null >> ~/.ssh/known_hosts
