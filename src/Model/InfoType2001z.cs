@@ -33,7 +33,7 @@ namespace dorbenor.google.interf.Model
         public static string GetRozliczenie(ZbiegPracyIRodzicielstwa zbieg)
         {
             double WymiarDelegowanie = zbieg.WymiarEtatu.Value * 100;
-            double WymiarEtat = ((PracHistoria)zbieg.Pracownik[zbieg.Okres.From]).Etat.Zaszeregowanie.Wymiar.Value * 100;
+            double WymiarEtat = zbieg.Pracownik[zbieg.Okres.From].Etat.Zaszeregowanie.Wymiar.Value * 100;
             double WymiarDelta = WymiarDelegowanie - WymiarEtat;
 
             switch (zbieg.Macierzynski.Rozliczenie)

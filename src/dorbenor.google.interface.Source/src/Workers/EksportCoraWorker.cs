@@ -133,13 +133,13 @@ public class EksportCoraWorker
                 {
                     Trace.Write($"Przetwarzany pracownik: {i} z {pracownicy.Length}", "Progress");
                     Trace.Write(100*i/pracownicy.Length, "Progress");
-                    RowCondition condq = new FieldCondition.LessEqual("Okres.From", (object) okres.To);
-                    condq &= new FieldCondition.GreaterEqual("Okres.To", (object) okres.From);
+                    RowCondition condq = new FieldCondition.LessEqual("Okres.From", okres.To);
+                    condq &= new FieldCondition.GreaterEqual("Okres.To", okres.From);
                     
                     #region Nieobecnosci
                     //Nieobecnosci
                     foreach (var nieobecnosci in 
-                             kalendModule.Nieobecnosci.WgZrodlo[pracownik][condq].ToArray().ToArray()
+                             kalendModule.Nieobecnosci.WgZrodlo[pracownik][condq].ToArray()
                                  .Where(x=> codeOfAbsences.Exists(y=> y.DefinicjaNieobecnosci.ID == x.Definicja.ID)))
                     {
                         GenCheckNieobecnosc(data,log, eksportCora, googleModule, pracownik, nieobecnosci);

@@ -47,7 +47,7 @@ namespace dorbenor.google.interf.Workers
                         ? row.AbsenceHours.ToString("F", CultureInfo.InvariantCulture)
                         : row.AbsenceHours.ToString()
                     : "0";
-                line = $"{row.GoogleID};{row.CodeOfAbsence};{row.ValidFrom.ToString("ddMMyyyy")};{row.ValidTo.ToString("ddMMyyyy")};{absenceHours};{row.ReferenceNumber};{row.DataChange}".Replace($"{Charset.DoubleQuote}",""); ;
+                line = $"{row.GoogleID};{row.CodeOfAbsence};{row.ValidFrom.ToString("ddMMyyyy")};{row.ValidTo.ToString("ddMMyyyy")};{absenceHours};{row.ReferenceNumber};{row.DataChange}".Replace($"{Charset.DoubleQuote}","");
                 builder.AppendLine(line);
             }
             
