@@ -45,7 +45,7 @@ namespace UI.Extenders
             wynik.AddRange(infoType2001List);
             wynik.AddRange(infoType2001zList);
     
-            return wynik.ToList();
+            return wynik;
         }
 
         public object InfoType2001List

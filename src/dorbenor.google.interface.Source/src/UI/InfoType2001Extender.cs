@@ -32,7 +32,7 @@ namespace dorbenor.google.interf.UI
             var list = new List<ZbiegInterface>();
             list.AddRange(infoType2001s);
             list.AddRange(infoType2001zs);
-            return list.ToList();
+            return list;
         }
 
         public object InfoType2001List
